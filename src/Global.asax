@@ -1,0 +1,1 @@
+<%@ Application Inherits="ComboValue.MvcApplication" Language="C#" %>
