@@ -25,24 +25,17 @@ namespace ComboValue.Controllers {
         }
 
         public JsonResult Read() {
-            IEnumerable<KeyValuePair<string, string>> filtered;
-
             var filterString = Request.QueryString["text"];
 
             // Filtering starts at three characters; a missing or shorter filter returns JSON null,
             // not an empty array.
             if (filterString != null && filterString.Length > 2) {
-                var fullList = GetAllItems();
                 // Contains is ordinal and case-sensitive and tests the display text, not the key:
                 // "item" matches nothing, while "Item 4" matches one entry.
-                filtered = fullList.Where(i => i.Value.Contains(filterString));
-               return Json(filtered, JsonRequestBehavior.AllowGet);
+                return Json(GetAllItems().Where(i => i.Value.Contains(filterString)), JsonRequestBehavior.AllowGet);
             }
-
-
             else
-              return Json(null, JsonRequestBehavior.AllowGet);
-
+                return Json(null, JsonRequestBehavior.AllowGet);
         }
 
         private List<KeyValuePair<string, string>> GetAllItems() {
